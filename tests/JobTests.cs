@@ -30,7 +30,7 @@ namespace TesteUrlExterna
             {
                 data = new List<ContextoEducacional>
                 {
-                    new ContextoEducacional { ra = "1", periodo = 2 },
+                    new ContextoEducacional { ra = "1" },
                     new ContextoEducacional { ra = "2" }
                 }
             };
